@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// the class.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Every stub works on UnityEngine.Object whatever type its name carries, because the
