@@ -1,6 +1,5 @@
 using System.Linq;
 using Mono.Cecil;
-using Mono.Cecil.Cil;
 using Unity.VisualScripting.Generated.Aot;
 using Xunit;
 
@@ -23,8 +22,7 @@ public class AotStubsTests
         foreach (var stub in stubs)
         {
             Assert.Contains(stub.CustomAttributes, a => a.AttributeType.FullName == Preserve);
-            var called = stub.Body.Instructions.Where(i => i.OpCode == OpCodes.Call || i.OpCode == OpCodes.Callvirt || i.OpCode == OpCodes.Newobj)
-                .Select(i => (MethodReference)i.Operand).ToList();
+            var called = stub.Body.Instructions.Select(i => i.Operand).OfType<MethodReference>().ToList();
             var operators = called.Where(m => m.DeclaringType.FullName == "UnityEngine.Object").Select(m => m.Name);
             Assert.Equal(new[] { op }, operators);
             var uses = called.Where(m => m.DeclaringType.FullName == invoker).Select(m => $"{m.Name}({string.Join(",", m.Parameters.Select(p => p.ParameterType.FullName))})");
