@@ -1,5 +1,5 @@
 // Stands in for the engine's UI and TextMeshPro packages, which can't be had here: only the types that
-// src/AotStubs.3.cs declares its operands as.
+// src/AotStubs.TMProAndUI.cs declares its operands as.
 namespace UnityEngine.UI
 {
     public class AspectRatioFitter : Object { }
